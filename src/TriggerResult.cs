@@ -1,0 +1,7 @@
+public class TriggerResult
+{
+    public enum Kinds
+    {
+        None
+    }
+}
